@@ -1,7 +1,7 @@
 using ManicTime.Client.Win.Migrator.CommandLineParsing;
 using Xunit;
 
-namespace ManicTime.Client.Win.Migrator.Tests
+namespace Migrator.Tests
 {
     public class CommandLineParserTests
     {

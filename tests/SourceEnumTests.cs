@@ -4,7 +4,7 @@ using ManicTime.Client.Win.Migrator.Commands.Migrate.Source.Server;
 using ManicTime.Client.Win.Migrator.Commands.Migrate.Source.Timesheets;
 using Xunit;
 
-namespace ManicTime.Client.Win.Migrator.Tests
+namespace Migrator.Tests
 {
     public class SourceEnumTests
     {
